@@ -77,8 +77,8 @@ namespace CYDAREL.Compressor
             {
                 // These are the defaults if no setting loads. initSetting overwrites them when
                 // LoadSetting returns a non-null setting.
-                cbb_CssCompressionType.SelectedIndex = 1;
-                cbb_JsCompressionType.SelectedIndex = 1;
+                cbb_CssCompressionType.SelectedIndex = (int)CssCompressionType.StockYuiCompressor;
+                cbb_JsCompressionType.SelectedIndex = (int)JavaScriptCompressionType.YuiStockCompression;
                 if (tabtype == 1) //Css项
                 {
                     // The pages are added to tabControl1 in the order tabPage3, tabPage2,
@@ -97,7 +97,6 @@ namespace CYDAREL.Compressor
                     // first.
                     this.tabControl1.SelectedIndex = 0;
                 }
-                EncodingInfo[] EncodingList = Encoding.GetEncodings();
                 cbb_CssEncodeName.Items.Clear();
                 cbb_JsEncodeName.Items.Clear();
                 cbb_HtmlEncodeName.Items.Clear();
@@ -108,7 +107,7 @@ namespace CYDAREL.Compressor
                 cbb_JsEncodeName.Items.Add("保持原文件编码");
                 cbb_HtmlEncodeName.Items.Add("保持原文件编码");
 
-                foreach (EncodingInfo ei in EncodingList)
+                foreach (EncodingInfo ei in Encoding.GetEncodings())
                 {
                     cbb_CssEncodeName.Items.Add(ei.DisplayName);
                     cbb_JsEncodeName.Items.Add(ei.DisplayName);
@@ -161,7 +160,7 @@ namespace CYDAREL.Compressor
                     // NumericUpDown accepts only values from 0 to 999999999 and throws outside
                     // that range. The exception lands in the catch below, and every field after
                     // this one is left unloaded.
-                    num_CssColumnWidth.Value = (decimal)setting.CssColumnWidth;
+                    num_CssColumnWidth.Value = setting.CssColumnWidth;
 
                     if (setting.CssIsVersion)
                     {
@@ -214,7 +213,7 @@ namespace CYDAREL.Compressor
                     }
                     // This has the same 0 to 999999999 range as the Css column width. An
                     // out-of-range value stops the remaining Js and Html fields from loading.
-                    num_JsLineBreakPosition.Value = (decimal)setting.JsLineBreakPosition;
+                    num_JsLineBreakPosition.Value = setting.JsLineBreakPosition;
 
                     if (setting.JsIsVersion)
                     {
